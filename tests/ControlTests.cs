@@ -175,6 +175,21 @@ namespace BradeVel.Drivers.MITCCLNK.Tests
             Assert.Equal("3", m_Driver.DriverAPIs(1)["[gmu],Speed"]);
         }
 
+        [Theory]
+        [InlineData("guiportgmu")]
+        [InlineData("guimachinegmu")]
+        public void AnOpenedControlFocusesAFieldAndNotDefault(string group)
+        {
+            DriverControl control = Open(group, "1");
+            using (Form form = new Form())
+            {
+                form.Controls.Add(control);
+                form.Show();
+
+                Assert.IsType<ComboBox>(control.ActiveControl);
+            }
+        }
+
         [Fact]
         public void NodeSettingsShowInTheControlsAndWriteBack()
         {
