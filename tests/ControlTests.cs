@@ -176,9 +176,9 @@ namespace BradeVel.Drivers.MITCCLNK.Tests
         }
 
         [Theory]
-        [InlineData("guiportgmu")]
-        [InlineData("guimachinegmu")]
-        public void AnOpenedControlFocusesAFieldAndNotDefault(string group)
+        [InlineData("guiportgmu", "cbSpeed,udTimeout,udRetry,udStation,udOccupy")]
+        [InlineData("guimachinegmu", "cbSeries,udStation,bnDefault")]
+        public void KeyboardFocusStartsOnTheFirstFieldAndTabFollowsTheScreen(string group, string order)
         {
             DriverControl control = Open(group, "1");
             using (Form form = new Form())
@@ -186,7 +186,13 @@ namespace BradeVel.Drivers.MITCCLNK.Tests
                 form.Controls.Add(control);
                 form.Show();
 
-                Assert.IsType<ComboBox>(control.ActiveControl);
+                string[] names = order.Split(',');
+                Assert.Equal(names[0], control.ActiveControl.Name);
+                for (int i = 1; i < names.Length; i++)
+                {
+                    control.SelectNextControl(control.ActiveControl, true, true, true, false);
+                    Assert.Equal(names[i], control.ActiveControl.Name);
+                }
             }
         }
 
