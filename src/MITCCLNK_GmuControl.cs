@@ -37,7 +37,7 @@ namespace BradeVel.Drivers.MITCCLNK
 		private System.Windows.Forms.Panel pnClear;
 		private System.Windows.Forms.RadioButton rdClear;
 		private System.Windows.Forms.RadioButton rdRetained;
-		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.Panel pnReady;
 		private System.Windows.Forms.RadioButton rdUse;
 		private System.Windows.Forms.RadioButton rdNotuse;
 		private System.Windows.Forms.Label lbReady;
@@ -124,7 +124,7 @@ namespace BradeVel.Drivers.MITCCLNK
 			this.pnClear = new System.Windows.Forms.Panel();
 			this.rdClear = new System.Windows.Forms.RadioButton();
 			this.rdRetained = new System.Windows.Forms.RadioButton();
-			this.panel1 = new System.Windows.Forms.Panel();
+			this.pnReady = new System.Windows.Forms.Panel();
 			this.rdUse = new System.Windows.Forms.RadioButton();
 			this.rdNotuse = new System.Windows.Forms.RadioButton();
 			this.lbReady = new System.Windows.Forms.Label();
@@ -141,7 +141,7 @@ namespace BradeVel.Drivers.MITCCLNK
 			this.gpVersion2 = new System.Windows.Forms.GroupBox();
 			((System.ComponentModel.ISupportInitialize)(this.udOccupy)).BeginInit();
 			this.pnClear.SuspendLayout();
-			this.panel1.SuspendLayout();
+			this.pnReady.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.udStation)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.udRetry)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.udTimeout)).BeginInit();
@@ -420,28 +420,28 @@ namespace BradeVel.Drivers.MITCCLNK
 			this.rdRetained.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("rdRetained.TextAlign")));
 			this.rdRetained.Visible = ((bool)(resources.GetObject("rdRetained.Visible")));
 			// 
-			// panel1
+			// pnReady
 			// 
-			this.panel1.AccessibleDescription = resources.GetString("panel1.AccessibleDescription");
-			this.panel1.AccessibleName = resources.GetString("panel1.AccessibleName");
-			this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panel1.Anchor")));
-			this.panel1.AutoScroll = ((bool)(resources.GetObject("panel1.AutoScroll")));
-			this.panel1.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("panel1.AutoScrollMargin")));
-			this.panel1.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panel1.AutoScrollMinSize")));
-			this.panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel1.BackgroundImage")));
-			this.panel1.Controls.Add(this.rdUse);
-			this.panel1.Controls.Add(this.rdNotuse);
-			this.panel1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panel1.Dock")));
-			this.panel1.Enabled = ((bool)(resources.GetObject("panel1.Enabled")));
-			this.panel1.Font = ((System.Drawing.Font)(resources.GetObject("panel1.Font")));
-			this.panel1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("panel1.ImeMode")));
-			this.panel1.Location = ((System.Drawing.Point)(resources.GetObject("panel1.Location")));
-			this.panel1.Name = "panel1";
-			this.panel1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("panel1.RightToLeft")));
-			this.panel1.Size = ((System.Drawing.Size)(resources.GetObject("panel1.Size")));
-			this.panel1.TabIndex = ((int)(resources.GetObject("panel1.TabIndex")));
-			this.panel1.Text = resources.GetString("panel1.Text");
-			this.panel1.Visible = ((bool)(resources.GetObject("panel1.Visible")));
+			this.pnReady.AccessibleDescription = resources.GetString("pnReady.AccessibleDescription");
+			this.pnReady.AccessibleName = resources.GetString("pnReady.AccessibleName");
+			this.pnReady.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("pnReady.Anchor")));
+			this.pnReady.AutoScroll = ((bool)(resources.GetObject("pnReady.AutoScroll")));
+			this.pnReady.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("pnReady.AutoScrollMargin")));
+			this.pnReady.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("pnReady.AutoScrollMinSize")));
+			this.pnReady.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnReady.BackgroundImage")));
+			this.pnReady.Controls.Add(this.rdUse);
+			this.pnReady.Controls.Add(this.rdNotuse);
+			this.pnReady.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("pnReady.Dock")));
+			this.pnReady.Enabled = ((bool)(resources.GetObject("pnReady.Enabled")));
+			this.pnReady.Font = ((System.Drawing.Font)(resources.GetObject("pnReady.Font")));
+			this.pnReady.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("pnReady.ImeMode")));
+			this.pnReady.Location = ((System.Drawing.Point)(resources.GetObject("pnReady.Location")));
+			this.pnReady.Name = "pnReady";
+			this.pnReady.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("pnReady.RightToLeft")));
+			this.pnReady.Size = ((System.Drawing.Size)(resources.GetObject("pnReady.Size")));
+			this.pnReady.TabIndex = ((int)(resources.GetObject("pnReady.TabIndex")));
+			this.pnReady.Text = resources.GetString("pnReady.Text");
+			this.pnReady.Visible = ((bool)(resources.GetObject("pnReady.Visible")));
 			// 
 			// rdUse
 			// 
@@ -813,7 +813,7 @@ namespace BradeVel.Drivers.MITCCLNK
 			this.Controls.Add(this.lbTimeout);
 			this.Controls.Add(this.udStation);
 			this.Controls.Add(this.lbStation);
-			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.pnReady);
 			this.Controls.Add(this.lbReady);
 			this.Controls.Add(this.pnClear);
 			this.Controls.Add(this.lbClear);
@@ -832,7 +832,7 @@ namespace BradeVel.Drivers.MITCCLNK
 			this.Size = ((System.Drawing.Size)(resources.GetObject("$this.Size")));
 			((System.ComponentModel.ISupportInitialize)(this.udOccupy)).EndInit();
 			this.pnClear.ResumeLayout(false);
-			this.panel1.ResumeLayout(false);
+			this.pnReady.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.udStation)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.udRetry)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.udTimeout)).EndInit();
