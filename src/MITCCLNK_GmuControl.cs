@@ -891,12 +891,8 @@ namespace BradeVel.Drivers.MITCCLNK
 
 		private void cbVersion_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			bool bEnable;
-
 			// Index 0 disables the cyclic group and any other index enables it.
-			bEnable = (cbVersion.SelectedIndex == 0) ? false : true;
-
-			EnableVersion2Setting(bEnable);
+			EnableVersion2Setting(cbVersion.SelectedIndex != 0);
 		}
 
 		private void udOccupy_ValueChanged(object sender, System.EventArgs e)
@@ -935,17 +931,14 @@ namespace BradeVel.Drivers.MITCCLNK
 
 		private void MyLeaveEvent(NumericUpDown ctrNum)
 		{
-			Control wk;
-
-			wk = ctrNum;
 			try
 			{
 				// Typed text is committed only when it parses and lies within the current limits;
 				// otherwise the parse exception is swallowed and Value stays as it was. Committing
 				// raises ValueChanged, which updates the paired limit.
-				if ( decimal.Parse(wk.Text) <= ctrNum.Maximum  &&  decimal.Parse(wk.Text) >= ctrNum.Minimum )
+				if ( decimal.Parse(ctrNum.Text) <= ctrNum.Maximum  &&  decimal.Parse(ctrNum.Text) >= ctrNum.Minimum )
 				{
-					ctrNum.Value = decimal.Parse(wk.Text);
+					ctrNum.Value = decimal.Parse(ctrNum.Text);
 				}
 			}
 			catch
